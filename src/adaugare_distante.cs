@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
@@ -12,13 +13,14 @@ namespace Distante
         }
 
         OleDbConnection ca = null;
+        List<int> id = new List<int>();
         private void adaugare_distante_Load(object sender, EventArgs e)
         {
-            ca = localitati(comboBox1, comboBox2);
+            ca = localitati(comboBox1, comboBox2, id);
         }
 
-        // opens distante.mdb and lists its localities, ordered by id, in both boxes
-        internal static OleDbConnection localitati(ComboBox c1, ComboBox c2)
+        // opens distante.mdb and lists its localities, ordered by id, in both boxes, and their ids in id
+        internal static OleDbConnection localitati(ComboBox c1, ComboBox c2, List<int> id)
         {
             OleDbConnection ca = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=distante.mdb;");
             ca.Open();
@@ -27,6 +29,7 @@ namespace Distante
             {
                 c1.Items.Add(dr[0].ToString());
                 c2.Items.Add(dr[0].ToString());
+                id.Add(int.Parse(dr[1].ToString()));
             }
             dr.Close();
             return ca;
@@ -35,19 +38,21 @@ namespace Distante
         private void button1_Click(object sender, EventArgs e)
         {
             int d;
-            if (comboBox1.SelectedIndex < 0 || comboBox2.SelectedIndex < 0 || !int.TryParse(textBox1.Text, out d))
+            if (comboBox1.SelectedIndex < 0 || comboBox2.SelectedIndex < 0 || !int.TryParse(textBox1.Text, out d) || d <= 0)
             {
-                label1.Text = "Alegeti doua localitati si scrieti distanta in km, un numar intreg";
+                label1.Text = "Alegeti doua localitati si scrieti distanta in km, un numar intreg pozitiv";
                 return;
             }
-            scrie(ca, new distanta(0, comboBox1.SelectedIndex + 1, comboBox2.SelectedIndex + 1, comboBox1.Text, comboBox2.Text, d));
+            scrie(ca, new distanta(0, id[comboBox1.SelectedIndex], id[comboBox2.SelectedIndex], comboBox1.Text, comboBox2.Text, d));
             label1.Text = "Distanta adaugata: " + comboBox1.Text + " - " + comboBox2.Text + ", " + d + " km";
         }
 
         internal static void scrie(OleDbConnection ca, distanta d)
         {
-            new OleDbCommand("insert into distante(denumire, id_loc1, id_loc2, distanta) values('" + d.loc1 + " - " + d.loc2 + "', "
-                + d.id_loc1 + ", " + d.id_loc2 + ", " + d.dist + ")", ca).ExecuteNonQuery();
+            OleDbCommand cmd = new OleDbCommand("insert into distante(denumire, id_loc1, id_loc2, distanta) values(?, "
+                + d.id_loc1 + ", " + d.id_loc2 + ", " + d.dist + ")", ca);
+            cmd.Parameters.AddWithValue("?", d.loc1 + " - " + d.loc2);
+            cmd.ExecuteNonQuery();
         }
     }
 }

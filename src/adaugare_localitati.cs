@@ -21,7 +21,9 @@ namespace Distante
             }
             OleDbConnection ca = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=distante.mdb;");
             ca.Open();
-            new OleDbCommand("insert into localitati(denumire) values('" + nume + "')", ca).ExecuteNonQuery();
+            OleDbCommand cmd = new OleDbCommand("insert into localitati(denumire) values(?)", ca);
+            cmd.Parameters.AddWithValue("?", nume);
+            cmd.ExecuteNonQuery();
             label1.Text = "Localitate adaugata: " + nume;
             textBox1.Text = "";
         }

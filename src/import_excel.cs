@@ -32,7 +32,7 @@ namespace Distante
             using (IExcelDataReader r = ExcelReaderFactory.CreateReader(s))
                 while (r.Read())
                 {
-                    if (!int.TryParse(Convert.ToString(r.GetValue(2)), out d)) continue;
+                    if (!int.TryParse(Convert.ToString(r.GetValue(2)), out d) || d <= 0) continue;
                     string l1 = Convert.ToString(r.GetValue(0)), l2 = Convert.ToString(r.GetValue(1));
                     adaugare_distante.scrie(ca, new distanta(0, id_localitate(l1), id_localitate(l2), l1, l2, d));
                     nr++;
@@ -42,12 +42,15 @@ namespace Distante
 
         int id_localitate(string nume)
         {
-            string sql = "select id from localitati where denumire = '" + nume + "'";
-            object id = new OleDbCommand(sql, ca).ExecuteScalar();
+            OleDbCommand cmd = new OleDbCommand("select id from localitati where denumire = ?", ca);
+            cmd.Parameters.AddWithValue("?", nume);
+            object id = cmd.ExecuteScalar();
             if (id == null)
             {
-                new OleDbCommand("insert into localitati(denumire) values('" + nume + "')", ca).ExecuteNonQuery();
-                id = new OleDbCommand(sql, ca).ExecuteScalar();
+                OleDbCommand ins = new OleDbCommand("insert into localitati(denumire) values(?)", ca);
+                ins.Parameters.AddWithValue("?", nume);
+                ins.ExecuteNonQuery();
+                id = cmd.ExecuteScalar();
             }
             return int.Parse(id.ToString());
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
@@ -12,9 +13,10 @@ namespace Distante
         }
 
         OleDbConnection ca = null;
+        List<int> id = new List<int>();
         private void rute_minime_Load(object sender, EventArgs e)
         {
-            ca = adaugare_distante.localitati(comboBox1, comboBox2);
+            ca = adaugare_distante.localitati(comboBox1, comboBox2, id);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -30,7 +32,7 @@ namespace Distante
             OleDbDataReader dr = new OleDbCommand("select * from distante", ca).ExecuteReader();
             while (dr.Read())
             {
-                int a = int.Parse(dr[2].ToString()), b = int.Parse(dr[3].ToString());
+                int a = id.IndexOf(int.Parse(dr[2].ToString())) + 1, b = id.IndexOf(int.Parse(dr[3].ToString())) + 1;
                 G.mc[a, b] = G.mc[b, a] = int.Parse(dr[4].ToString());
             }
             dr.Close();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
@@ -26,10 +27,12 @@ namespace Distante
             OleDbCommand cmd1 = new OleDbCommand("select * from localitati order by id",ca);
             OleDbDataReader dr1 = cmd1.ExecuteReader();
             int i,j=0;
+            List<int> id = new List<int>();
             dataGridView1.ColumnCount = n;
             while (dr1.Read())
             {
                 dataGridView1.Columns[j].HeaderText = dr1[0].ToString();
+                id.Add(int.Parse(dr1[1].ToString()));
                 j++;
             }
             dataGridView1.RowCount = n;
@@ -53,8 +56,8 @@ namespace Distante
             dr1 = cmd2.ExecuteReader();
             while (dr1.Read())
             {
-                i = int.Parse(dr1[2].ToString());
-                n = int.Parse(dr1[3].ToString());
+                i = id.IndexOf(int.Parse(dr1[2].ToString())) + 1;
+                n = id.IndexOf(int.Parse(dr1[3].ToString())) + 1;
                 G.mc[i, n] = int.Parse(dr1[4].ToString());
                 G.mc[n, i] = int.Parse(dr1[4].ToString());
             }

@@ -37,6 +37,7 @@ namespace System.Data.OleDb
         public OleDbDataReader ExecuteReader() { return new OleDbDataReader(cmd.ExecuteReader()); }
         public int ExecuteNonQuery() { return cmd.ExecuteNonQuery(); }
         public object ExecuteScalar() { return cmd.ExecuteScalar(); }
+        public SqliteParameterCollection Parameters { get { return cmd.Parameters; } }
     }
 
     public class OleDbDataReader

@@ -76,26 +76,30 @@ public class Teste
     public void adaugare_localitate_scrie_numele_nevide()
     {
         Control c = ecran(0, 0);
-        foreach (string n in new[] { "Arad", "Brasov", " " })
+        foreach (string n in new[] { "Arad", "Brasov", " ", "Sant'Ana" })
         {
             c.Controls["textBox1"].Text = n;
             apasa(c);
         }
-        Assert.Equal("Arad 1;Brasov 2;", sql("select denumire || ' ' || id from localitati order by id"));
+        Assert.Equal("Arad 1;Brasov 2;Sant'Ana 3;", sql("select denumire || ' ' || id from localitati order by id"));
     }
 
     [Fact]
     public void adaugare_distanta_scrie_localitatile_alese_si_numai_km_intregi()
     {
-        localitati("Arad", "Brasov", "Cluj");
+        localitati("Arad", "Brasov", "Sant''Ana");
+        sql("delete from localitati where id = 2");
         Control c = ecran(0, 1);
-        alege(c, 2, 0);
-        c.Controls["textBox1"].Text = "7.5";
-        apasa(c);
+        alege(c, 1, 0);
+        foreach (string d in new[] { "7.5", "0" })
+        {
+            c.Controls["textBox1"].Text = d;
+            apasa(c);
+        }
         Assert.Equal("", sql("select * from distante"));
         c.Controls["textBox1"].Text = "75";
         apasa(c);
-        Assert.Equal("Cluj - Arad 3 1 75;", sql("select denumire || ' ' || id_loc1 || ' ' || id_loc2 || ' ' || distanta from distante"));
+        Assert.Equal("Sant'Ana - Arad 3 1 75;", sql("select denumire || ' ' || id_loc1 || ' ' || id_loc2 || ' ' || distanta from distante"));
     }
 
     [Fact]
@@ -105,16 +109,17 @@ public class Teste
         import_excel c = (import_excel)ecran(0, 2);
         c.importa("distante.xlsx");
         Assert.Equal("Distante importate: 3", c.Controls["label1"].Text);
-        Assert.Equal("Brasov;Arad;Cluj;Deva;", sql("select denumire from localitati order by id"));
+        Assert.Equal("Brasov;Arad;Cluj;Sant'Ana;", sql("select denumire from localitati order by id"));
         Assert.Equal("2 1 10;1 3 20;3 4 30;", sql("select id_loc1 || ' ' || id_loc2 || ' ' || distanta from distante order by id"));
     }
 
     [Fact]
     public void tabelul_arata_distantele_minime_intre_toate_localitatile()
     {
-        localitati("Arad", "Brasov", "Cluj");
-        drum(1, 2, 10);
-        drum(2, 3, 20);
+        localitati("Arad", "X", "Brasov", "Cluj");
+        sql("delete from localitati where id = 2");
+        drum(1, 3, 10);
+        drum(3, 4, 20);
         DataGridView g = (DataGridView)ecran(1, 0).Controls["dataGridView1"];
         Assert.Equal(3, g.RowCount);
         Assert.Equal(3, g.ColumnCount);
@@ -129,10 +134,11 @@ public class Teste
     [Fact]
     public void ruta_minima_trece_prin_localitatile_intermediare_sau_lipseste()
     {
-        localitati("Arad", "Brasov", "Cluj", "Deva");
-        drum(1, 2, 10);
-        drum(2, 3, 20);
-        drum(1, 3, 50);
+        localitati("Arad", "X", "Brasov", "Cluj", "Deva");
+        sql("delete from localitati where id = 2");
+        drum(1, 3, 10);
+        drum(3, 4, 20);
+        drum(1, 4, 50);
         Control c = ecran(1, 1);
         alege(c, 0, 2);
         Assert.Equal("Arad - Brasov - Cluj: 30 km", apasa(c));
